@@ -34,7 +34,7 @@ namespace Autodesk.InventorBuilder
 		public const string CopyRightFrom2015 = "Copyright © 2015-2019 Autodesk, Inc.";
 		public const string CopyRightFrom2016 = "Copyright © 2016-2019 Autodesk, Inc.";
 		public const string CopyRightFrom2017 = "Copyright © 2017-2019 Autodesk, Inc.";
-		public const string CopyRightFrom2018 = "Copyright © 2019 Autodesk, Inc.";
+		public const string CopyRightFrom2018 = "Copyright © 2018-2019 Autodesk, Inc.";
 		public const string CopyRightFrom2019 = "Copyright © 2019 Autodesk, Inc.";
 		/// <summary>
 		/// Four dot-separated numbers; if used in an assembly version attribute, each part must
